@@ -5,6 +5,7 @@ namespace ArrayUtilities
 {
     public sealed partial class OneBasedIntArray: IEnumerable, IEnumerable<int>
     {
+        private int[] NullBasedArray;
         public OneBasedIntArray() => NullBasedArray = new int[21];
         public OneBasedIntArray Clone()
         {
