@@ -35,5 +35,10 @@ public class OneBasedIntArrayTests
         Assert.Equal(21, a[21]);
         Assert.False(a == b);
         Assert.True(a != b);
+        OneBasedIntArray n = null;
+        Assert.True(n == null);
+        Assert.False(n != null);
+        Assert.False(a == null);
+        Assert.True(null != a);
     }
 }

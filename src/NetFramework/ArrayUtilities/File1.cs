@@ -26,6 +26,7 @@ namespace ArrayUtilities
 
         public static bool operator ==(OneBasedIntArray a, OneBasedIntArray b)
         {
+            if (a is null || b is null) return (a is null) == (b is null);
             for (int i = 0; i < 21; i++)
             {
                 if (a.NullBasedArray[i] != b.NullBasedArray[i]) return false;
@@ -34,6 +35,7 @@ namespace ArrayUtilities
         }
         public static bool operator !=(OneBasedIntArray a, OneBasedIntArray b)
         {
+            if (a is null || b is null) return (a is null) != (b is null);
             for (int i = 0; i < 21; i++)
             {
                 if (a.NullBasedArray[i] != b.NullBasedArray[i]) return true;
