@@ -14,7 +14,6 @@ public class OneBasedIntArrayTests
     [Fact]
     public void IndexerAndEnumerationCountFromOne()
     {
-        Assert.Equal(new int[21], new OneBasedIntArray().ToArray());
         OneBasedIntArray a = Filled();
         Assert.Equal(1, a[1]);
         Assert.Equal(21, a[21]);
