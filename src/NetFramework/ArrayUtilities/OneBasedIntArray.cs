@@ -14,10 +14,10 @@ namespace ArrayUtilities
             return x;
         }
         [System.Runtime.CompilerServices.IndexerName("index")]
-        internal int this[int param]
+        internal int this[int index]
         {
-            get => NullBasedArray[param - 1];
-            set => NullBasedArray[param - 1] = value;
+            get => NullBasedArray[index - 1];
+            set => NullBasedArray[index - 1] = value;
         }
 
         public IEnumerator GetEnumerator() => NullBasedArray.GetEnumerator();
