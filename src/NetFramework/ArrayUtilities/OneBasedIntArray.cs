@@ -5,31 +5,31 @@ namespace ArrayUtilities
 {
     public sealed partial class OneBasedIntArray: IEnumerable, IEnumerable<int>
     {
-        private int[] NullBasedArray;
-        public OneBasedIntArray() => NullBasedArray = new int[21];
+        private int[] ZeroBasedArray;
+        public OneBasedIntArray() => ZeroBasedArray = new int[21];
         public OneBasedIntArray Clone()
         {
             OneBasedIntArray x = new OneBasedIntArray();
-            Array.Copy(NullBasedArray, x.NullBasedArray, 21);
+            Array.Copy(ZeroBasedArray, x.ZeroBasedArray, 21);
             return x;
         }
         [System.Runtime.CompilerServices.IndexerName("index")]
         internal int this[int index]
         {
-            get => NullBasedArray[index - 1];
-            set => NullBasedArray[index - 1] = value;
+            get => ZeroBasedArray[index - 1];
+            set => ZeroBasedArray[index - 1] = value;
         }
 
-        public IEnumerator GetEnumerator() => NullBasedArray.GetEnumerator();
+        public IEnumerator GetEnumerator() => ZeroBasedArray.GetEnumerator();
 
-        IEnumerator<int> IEnumerable<int>.GetEnumerator() => ((IEnumerable<int>)NullBasedArray).GetEnumerator();
+        IEnumerator<int> IEnumerable<int>.GetEnumerator() => ((IEnumerable<int>)ZeroBasedArray).GetEnumerator();
 
         public static bool operator ==(OneBasedIntArray a, OneBasedIntArray b)
         {
             if (a is null || b is null) return (a is null) == (b is null);
             for (int i = 0; i < 21; i++)
             {
-                if (a.NullBasedArray[i] != b.NullBasedArray[i]) return false;
+                if (a.ZeroBasedArray[i] != b.ZeroBasedArray[i]) return false;
             }
             return true;
         }
@@ -38,7 +38,7 @@ namespace ArrayUtilities
             if (a is null || b is null) return (a is null) != (b is null);
             for (int i = 0; i < 21; i++)
             {
-                if (a.NullBasedArray[i] != b.NullBasedArray[i]) return true;
+                if (a.ZeroBasedArray[i] != b.ZeroBasedArray[i]) return true;
             }
             return false;
         }
